@@ -283,6 +283,660 @@ namespace Keysticks.WebService {
             this.request = request;
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class ConnectRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string clientID;
+        
+        public ConnectRequestBody() {
+        }
+        
+        public ConnectRequestBody(string clientID) {
+            this.clientID = clientID;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class CheckUserRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string clientID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string encoding;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string request;
+        
+        public CheckUserRequestBody() {
+        }
+        
+        public CheckUserRequestBody(string clientID, string encoding, string request) {
+            this.clientID = clientID;
+            this.encoding = encoding;
+            this.request = request;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ConnectRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ConnectRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.ConnectRequestBody Body;
+        
+        public ConnectRequest() {
+        }
+        
+        public ConnectRequest(Keysticks.WebService.ConnectRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ConnectResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ConnectResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.ConnectResponseBody Body;
+        
+        public ConnectResponse() {
+        }
+        
+        public ConnectResponse(Keysticks.WebService.ConnectResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class ConnectResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string ConnectResult;
+        
+        public ConnectResponseBody() {
+        }
+        
+        public ConnectResponseBody(string ConnectResult) {
+            this.ConnectResult = ConnectResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CheckUserRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckUserRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.CheckUserRequestBody Body;
+        
+        public CheckUserRequest() {
+        }
+        
+        public CheckUserRequest(Keysticks.WebService.CheckUserRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CheckUserResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckUserResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.CheckUserResponseBody Body;
+        
+        public CheckUserResponse() {
+        }
+        
+        public CheckUserResponse(Keysticks.WebService.CheckUserResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class CheckUserResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string CheckUserResult;
+        
+        public CheckUserResponseBody() {
+        }
+        
+        public CheckUserResponseBody(string CheckUserResult) {
+            this.CheckUserResult = CheckUserResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProductAnnouncementsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProductAnnouncementsRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProductAnnouncementsRequestBody Body;
+        
+        public GetProductAnnouncementsRequest() {
+        }
+        
+        public GetProductAnnouncementsRequest(Keysticks.WebService.GetProductAnnouncementsRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProductAnnouncementsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProductAnnouncementsResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProductAnnouncementsResponseBody Body;
+        
+        public GetProductAnnouncementsResponse() {
+        }
+        
+        public GetProductAnnouncementsResponse(Keysticks.WebService.GetProductAnnouncementsResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class GetProductAnnouncementsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetProductAnnouncementsResult;
+        
+        public GetProductAnnouncementsResponseBody() {
+        }
+        
+        public GetProductAnnouncementsResponseBody(string GetProductAnnouncementsResult) {
+            this.GetProductAnnouncementsResult = GetProductAnnouncementsResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProgramUpdatesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProgramUpdatesRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProgramUpdatesRequestBody Body;
+        
+        public GetProgramUpdatesRequest() {
+        }
+        
+        public GetProgramUpdatesRequest(Keysticks.WebService.GetProgramUpdatesRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProgramUpdatesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProgramUpdatesResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProgramUpdatesResponseBody Body;
+        
+        public GetProgramUpdatesResponse() {
+        }
+        
+        public GetProgramUpdatesResponse(Keysticks.WebService.GetProgramUpdatesResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class GetProgramUpdatesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetProgramUpdatesResult;
+        
+        public GetProgramUpdatesResponseBody() {
+        }
+        
+        public GetProgramUpdatesResponseBody(string GetProgramUpdatesResult) {
+            this.GetProgramUpdatesResult = GetProgramUpdatesResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetWordPredictionLanguagePackRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetWordPredictionLanguagePackRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetWordPredictionLanguagePackRequestBody Body;
+        
+        public GetWordPredictionLanguagePackRequest() {
+        }
+        
+        public GetWordPredictionLanguagePackRequest(Keysticks.WebService.GetWordPredictionLanguagePackRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetWordPredictionLanguagePackResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetWordPredictionLanguagePackResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetWordPredictionLanguagePackResponseBody Body;
+        
+        public GetWordPredictionLanguagePackResponse() {
+        }
+        
+        public GetWordPredictionLanguagePackResponse(Keysticks.WebService.GetWordPredictionLanguagePackResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class GetWordPredictionLanguagePackResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetWordPredictionLanguagePackResult;
+        
+        public GetWordPredictionLanguagePackResponseBody() {
+        }
+        
+        public GetWordPredictionLanguagePackResponseBody(string GetWordPredictionLanguagePackResult) {
+            this.GetWordPredictionLanguagePackResult = GetWordPredictionLanguagePackResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CheckForumUserRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckForumUserRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.CheckForumUserRequestBody Body;
+        
+        public CheckForumUserRequest() {
+        }
+        
+        public CheckForumUserRequest(Keysticks.WebService.CheckForumUserRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CheckForumUserResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckForumUserResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.CheckForumUserResponseBody Body;
+        
+        public CheckForumUserResponse() {
+        }
+        
+        public CheckForumUserResponse(Keysticks.WebService.CheckForumUserResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class CheckForumUserResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string CheckForumUserResult;
+        
+        public CheckForumUserResponseBody() {
+        }
+        
+        public CheckForumUserResponseBody(string CheckForumUserResult) {
+            this.CheckForumUserResult = CheckForumUserResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SubmitProfileRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SubmitProfileRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.SubmitProfileRequestBody Body;
+        
+        public SubmitProfileRequest() {
+        }
+        
+        public SubmitProfileRequest(Keysticks.WebService.SubmitProfileRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SubmitProfileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SubmitProfileResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.SubmitProfileResponseBody Body;
+        
+        public SubmitProfileResponse() {
+        }
+        
+        public SubmitProfileResponse(Keysticks.WebService.SubmitProfileResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class SubmitProfileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string SubmitProfileResult;
+        
+        public SubmitProfileResponseBody() {
+        }
+        
+        public SubmitProfileResponseBody(string SubmitProfileResult) {
+            this.SubmitProfileResult = SubmitProfileResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DeleteProfileRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteProfileRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.DeleteProfileRequestBody Body;
+        
+        public DeleteProfileRequest() {
+        }
+        
+        public DeleteProfileRequest(Keysticks.WebService.DeleteProfileRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DeleteProfileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteProfileResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.DeleteProfileResponseBody Body;
+        
+        public DeleteProfileResponse() {
+        }
+        
+        public DeleteProfileResponse(Keysticks.WebService.DeleteProfileResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class DeleteProfileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string DeleteProfileResult;
+        
+        public DeleteProfileResponseBody() {
+        }
+        
+        public DeleteProfileResponseBody(string DeleteProfileResult) {
+            this.DeleteProfileResult = DeleteProfileResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProfilesListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProfilesListRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProfilesListRequestBody Body;
+        
+        public GetProfilesListRequest() {
+        }
+        
+        public GetProfilesListRequest(Keysticks.WebService.GetProfilesListRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProfilesListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProfilesListResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProfilesListResponseBody Body;
+        
+        public GetProfilesListResponse() {
+        }
+        
+        public GetProfilesListResponse(Keysticks.WebService.GetProfilesListResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class GetProfilesListResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetProfilesListResult;
+        
+        public GetProfilesListResponseBody() {
+        }
+        
+        public GetProfilesListResponseBody(string GetProfilesListResult) {
+            this.GetProfilesListResult = GetProfilesListResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProfileDataRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProfileDataRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProfileDataRequestBody Body;
+        
+        public GetProfileDataRequest() {
+        }
+        
+        public GetProfileDataRequest(Keysticks.WebService.GetProfileDataRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProfileDataResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProfileDataResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProfileDataResponseBody Body;
+        
+        public GetProfileDataResponse() {
+        }
+        
+        public GetProfileDataResponse(Keysticks.WebService.GetProfileDataResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class GetProfileDataResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetProfileDataResult;
+        
+        public GetProfileDataResponseBody() {
+        }
+        
+        public GetProfileDataResponseBody(string GetProfileDataResult) {
+            this.GetProfileDataResult = GetProfileDataResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProfileStatsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProfileStatsRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProfileStatsRequestBody Body;
+        
+        public GetProfileStatsRequest() {
+        }
+        
+        public GetProfileStatsRequest(Keysticks.WebService.GetProfileStatsRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetProfileStatsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProfileStatsResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.GetProfileStatsResponseBody Body;
+        
+        public GetProfileStatsResponse() {
+        }
+        
+        public GetProfileStatsResponse(Keysticks.WebService.GetProfileStatsResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class GetProfileStatsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetProfileStatsResult;
+        
+        public GetProfileStatsResponseBody() {
+        }
+        
+        public GetProfileStatsResponseBody(string GetProfileStatsResult) {
+            this.GetProfileStatsResult = GetProfileStatsResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class LikeProfileRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LikeProfileRequest", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.LikeProfileRequestBody Body;
+        
+        public LikeProfileRequest() {
+        }
+        
+        public LikeProfileRequest(Keysticks.WebService.LikeProfileRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class LikeProfileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LikeProfileResponse", Namespace="http://www.keysticks.example/", Order=0)]
+        public Keysticks.WebService.LikeProfileResponseBody Body;
+        
+        public LikeProfileResponse() {
+        }
+        
+        public LikeProfileResponse(Keysticks.WebService.LikeProfileResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.keysticks.example/")]
+    public class LikeProfileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string LikeProfileResult;
+        
+        public LikeProfileResponseBody() {
+        }
+        
+        public LikeProfileResponseBody(string LikeProfileResult) {
+            this.LikeProfileResult = LikeProfileResult;
+        }
+    }
 }
 namespace Keysticks.WebService {
     
