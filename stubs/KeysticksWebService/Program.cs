@@ -140,8 +140,9 @@ namespace Keysticks.Stubs
                         .Where(p => string.IsNullOrEmpty(request) || p.Value.Text.Contains(request))
                         .Select(p => p.Key + "\t" + p.Value.Submitter));
                 case "GetProfileData":
-                    GetProfile(request).Downloads++;
-                    return GetProfile(request).Text;
+                    var downloaded = GetProfile(request);
+                    downloaded.Downloads++;
+                    return downloaded.Text;
                 case "GetProfileStats":
                     var stats = GetProfile(request);
                     return "downloads=" + stats.Downloads + ";likes=" + stats.Likers.Count;
