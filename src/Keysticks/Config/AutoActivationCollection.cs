@@ -60,8 +60,7 @@ namespace Keysticks.Config
         {
             if (!string.IsNullOrWhiteSpace(processName))
             {
-                string key = processName;
-                _activationsByProcess[key] = state;
+                _activationsByProcess[processName] = state;
                 this.IsModified = true;
             }
         }
@@ -69,10 +68,9 @@ namespace Keysticks.Config
         public StateVector GetActivation(string processName)
         {
             StateVector result = null;
-            string key = processName;
-            if (_activationsByProcess.ContainsKey(key))
+            if (_activationsByProcess.ContainsKey(processName))
             {
-                result = _activationsByProcess[key];
+                result = _activationsByProcess[processName];
             }
             return result;
         }
