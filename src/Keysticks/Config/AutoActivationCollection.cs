@@ -104,9 +104,9 @@ namespace Keysticks.Config
                     deleteQueue.Add(enm.Current.Key);
                 }
             }
-            foreach (var n in deleteQueue)
+            foreach (var processName in deleteQueue)
             {
-                _activationsByProcess.Remove(n);
+                _activationsByProcess.Remove(processName);
                 IsModified = true;
             }
         }
@@ -140,11 +140,11 @@ namespace Keysticks.Config
             var enm = _activationsByProcess.GetEnumerator();
             while (enm.MoveNext())
             {
-                var n = enm.Current.Key;
-                var s = enm.Current.Value;
+                var processName = enm.Current.Key;
+                var state = enm.Current.Value;
                 var newNode = doc.CreateElement("activation");
-                newNode.SetAttribute("process", n);
-                s.ToXml(newNode, doc);
+                newNode.SetAttribute("process", processName);
+                state.ToXml(newNode, doc);
                 element.AppendChild(newNode);
             }
         }
@@ -155,8 +155,8 @@ namespace Keysticks.Config
             var enm = _activationsByProcess.GetEnumerator();
             while (enm.MoveNext())
             {
-                var s = enm.Current.Value;
-                if (!_parent.StateTree.HasState(s))
+                var state = enm.Current.Value;
+                if (!_parent.StateTree.HasState(state))
                 {
                     if (deleteQueue == null)
                     {
@@ -167,9 +167,9 @@ namespace Keysticks.Config
             }
             if (deleteQueue != null)
             {
-                foreach (var x in deleteQueue)
+                foreach (var processName in deleteQueue)
                 {
-                    _activationsByProcess.Remove(x);
+                    _activationsByProcess.Remove(processName);
                 }
                 IsModified = true;
             }
